@@ -12,11 +12,11 @@ public sealed class EntryPoint : CoreEntryPoint
         Container = new RapidUnityContainer();
 
         // The skin folder sits beside the assembly file, not the working directory.
-        var skinPath = Path.GetDirectoryName(typeof(EntryPoint).Assembly.Location);
-        var d3SkinPath = Path.Combine(skinPath, "skin");
+        var assemblyFolder = Path.GetDirectoryName(typeof(EntryPoint).Assembly.Location);
+        var skinPath = Path.Combine(assemblyFolder, "skin");
         // Container is assigned first because the loader resolved here and its Load call both
         // depend on it.
         var loader = RegisterByAssemblyName<ILoader>("evvivo.pure.restoretool");
-        loader.Load(d3SkinPath, Container);
+        loader.Load(skinPath, Container);
     }
 }
